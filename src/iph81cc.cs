@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing.Design;
+
+namespace nsoftware.core
+{
+	[System.Runtime.InteropServices.ComVisible(false)]
+public class iph81cc:UITypeEditor{
+        /// <summary>
+        /// The new modifier hides the base EditValue, so the property grid never calls this
+        /// overload.
+        /// </summary>
+        public new object EditValue(int product, ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            int codeIndex = 0;
+            string serial = null;
+            try
+            {
+                serial = iph81dc.a(product,null,ref codeIndex, ref serial, false);
+            }
+            catch (Exception)
+            {
+            }
+
+            // codeIndex 0 gives 'A', 1 gives 'B', and so on; it stays 0 when the serial lookup
+            // throws.
+            char codeChar = (char)((int)65+(int)codeIndex);
+
+            String url = "http://www.vendor.example/about/?prod=IHN8A";
+            url = url+"&code="+codeChar+"&bld=4038&nodeid="+iph81ay.a()+"&sno="+serial;
+            Process.Start(url);
+            
+            return "IP*Works! SSH V8 [Build 4038]";
+        }
+    	
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
+        {
+            // Without a context instance the base style applies.
+            if (context != null && context.Instance != null)
+            {
+                return UITypeEditorEditStyle.Modal;
+            }
+            return base.GetEditStyle(context);
+        }
+    }
+}
