@@ -25,7 +25,7 @@ public class iph81cc:UITypeEditor{
 
             // codeIndex 0 gives 'A', 1 gives 'B', and so on; it stays 0 when the serial lookup
             // throws.
-            char codeChar = (char)((int)65+(int)codeIndex);
+            char codeChar = (char)(65+codeIndex);
 
             String url = "http://www.vendor.example/about/?prod=IHN8A";
             url = url+"&code="+codeChar+"&bld=4038&nodeid="+iph81ay.a()+"&sno="+serial;
