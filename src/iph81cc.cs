@@ -8,10 +8,10 @@ namespace nsoftware.core
 	[System.Runtime.InteropServices.ComVisible(false)]
 public class iph81cc:UITypeEditor{
         /// <summary>
-        /// The new modifier hides the base EditValue, so the property grid never calls this
-        /// overload.
+        /// This overload does not override the base EditValue, so the property grid never calls
+        /// it.
         /// </summary>
-        public new object EditValue(int product, ITypeDescriptorContext context, IServiceProvider provider, object value)
+        public object EditValue(int product, ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
             int codeIndex = 0;
             string serial = null;
