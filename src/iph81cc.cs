@@ -28,7 +28,7 @@ public class iph81cc:UITypeEditor{
             char codeChar = (char)(65+codeIndex);
 
             String url = "http://www.vendor.example/about/?prod=IHN8A";
-            url = url+"&code="+codeChar+"&bld=4038&nodeid="+iph81ay.a()+"&sno="+serial;
+            url = url+"&code="+codeChar+"&bld=4038&nodeid="+NodeId.Get()+"&sno="+serial;
             Process.Start(url);
             
             return "IP*Works! SSH V8 [Build 4038]";

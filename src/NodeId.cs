@@ -2,12 +2,12 @@ using System;
 
 namespace nsoftware.core
 {
-	internal class iph81ay
+	internal class NodeId
 	{
 		/// <summary>
 		/// Names this machine; the about page's address carries it as nodeid.
 		/// </summary>
-		internal static string a()
+		internal static string Get()
 		{
 			return Environment.MachineName;
 		}
