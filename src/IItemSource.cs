@@ -7,6 +7,6 @@ namespace nsoftware.core
 		/// <summary>
 		/// Returns one item from this source per call.
 		/// </summary>
-		iph81am GetItem();
+		Item GetItem();
 	}
 }

@@ -10,15 +10,15 @@ namespace nsoftware.core
 		/// Open and Reopen take the same parameters in the same order, so callers can switch
 		/// between them.
 		/// </summary>
-		void Open(string name, int flags, int mode, iph81fn entry, iph81k key, nsoftware.core.j2cs.iph81e options, string label, int index);
-		void Configure(iph81e3 settings);
+		void Open(string name, int flags, int mode, Entry entry, Key key, Options options, string label, int index);
+		void Configure(Settings settings);
 		void Load(string path);
 		/// <summary>
 		/// Builds a key from an algorithm name and its raw bytes.
 		/// </summary>
-		iph81k CreateKey(string algorithm, byte[] data);
+		Key CreateKey(string algorithm, byte[] data);
 		void SetOption(string name, string value);
-		iph81fn[] ListEntries(string filter);
+		Entry[] ListEntries(string filter);
 		nint GetHandle();
 		int GetCount();
 		/// <summary>
@@ -35,7 +35,7 @@ namespace nsoftware.core
 		/// </summary>
 		void Store(string name, string value, string label, int flags);
 		void StoreData(byte[] data, string name, string label, int flags);
-		void Reopen(string name, int flags, int mode, iph81fn entry, iph81k key, nsoftware.core.j2cs.iph81e options, string label, int index);
+		void Reopen(string name, int flags, int mode, Entry entry, Key key, Options options, string label, int index);
 		void Process(int operation, byte[] data, string label);
 		void Close();
 		void SetHandle(nint handle);

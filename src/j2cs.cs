@@ -1,22 +1,22 @@
 namespace nsoftware.core.j2cs
 {
-	internal class iph81am
+	internal class Item
 	{
 	}
 
-	internal class iph81fn
+	internal class Entry
 	{
 	}
 
-	internal class iph81k
+	internal class Key
 	{
 	}
 
-	internal class iph81e
+	internal class Options
 	{
 	}
 
-	internal class iph81e3
+	internal class Settings
 	{
 	}
 
